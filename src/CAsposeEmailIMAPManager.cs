@@ -1,0 +1,37 @@
+using System;
+using Aspose.Email.Clients.Imap;
+using System.Windows.Forms;
+
+internal partial class  CAsposeEmailIMAPManager:IDisposable
+{
+    public ImapClient                m_IMAPClient;
+    public string                   m_stringDirPath;
+    public CAsposeEmailPSTManager                       m_objAsposeEmailPSTManager;
+    public CAsposeEmailCommFunction                  m_objCAsposeEmailCommFunction;
+
+
+    private void ReleaseSession()
+    {
+        this.CloseSession();
+    }//ReleaseSession()
+
+    protected virtual void Dispose(bool b)
+    {
+        // Only an explicit Dispose call (b true) closes the server session.
+        if (b == true)
+        {
+            this.CloseSession();
+        }
+        return ;
+    }//Dispose()
+
+    public void Dispose()
+    {
+        this.Dispose(true);
+        // Runs after closing so finalization of this object is skipped.
+        GC.SuppressFinalize(this);
+        return ;
+    }//Dispose()
+
+
+}//CAsposeEmailIMAPManager
