@@ -10,6 +10,16 @@ internal partial class  CAsposeEmailIMAPManager:IDisposable
     public CAsposeEmailCommFunction                  m_objCAsposeEmailCommFunction;
 
 
+    public void CloseSession()
+    {
+        if (this.m_IMAPClient != null)
+        {
+            this.m_IMAPClient.Dispose();
+            this.m_IMAPClient = null;
+        }
+        return ;
+    }//CloseSession()
+
     private void ReleaseSession()
     {
         this.CloseSession();

@@ -22,6 +22,16 @@ internal partial class CAsposeEmailPSTManager:IDisposable
         this.m_strCurrentPSTFilePath = "";
     }//CAsposeEmailPSTManager()
 
+    public void CloseSession()
+    {
+        if (this.m_pPSTStore != null)
+        {
+            this.m_pPSTStore.Dispose();
+            this.m_pPSTStore = null;
+        }
+        return ;
+    }//CloseSession()
+
     private void ReleaseSession()
     {
         this.CloseSession();
