@@ -25,10 +25,10 @@ internal partial class  CAsposeEmailIMAPManager:IDisposable
         this.CloseSession();
     }//ReleaseSession()
 
-    protected virtual void Dispose(bool b)
+    protected virtual void Dispose(bool bDisposing)
     {
-        // Only an explicit Dispose call (b true) closes the server session.
-        if (b == true)
+        // Only an explicit Dispose call (bDisposing true) closes the server session.
+        if (bDisposing == true)
         {
             this.CloseSession();
         }

@@ -37,10 +37,10 @@ internal partial class CAsposeEmailPSTManager:IDisposable
         this.CloseSession();
     }//ReleaseSession()
 
-    protected virtual void Dispose(bool b)
+    protected virtual void Dispose(bool bDisposing)
     {
         // Only an explicit Dispose call passes true and closes the session; false leaves it open.
-        if (b == true)
+        if (bDisposing == true)
         {
             this.CloseSession();
         }
